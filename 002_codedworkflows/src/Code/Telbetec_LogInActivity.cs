@@ -14,11 +14,9 @@ using UiPath.Shared.Activities;
 
 namespace BrameTor.Code
 {
-    [System.ComponentModel.Browsable(false)]
-    public class Telbetec_LogInActivity : System.Activities.Activity
+    public partial class Telbetec_LogInActivity : System.Activities.Activity
     {
-        public OutArgument<UiPath.Core.Browser> Output { get; set; }
-        public Telbetec_LogInActivity()
+        private void InitializeComponent()
         {
             Implementation = () => new Telbetec_LogInActivityChild
             {

@@ -1,7 +1,6 @@
 using System.Activities;
 using System.Resources;
 using System.Runtime.Versioning;
-using BrameTor.Core;
 using UiPath.Core;
 using UiPath.Core.Activities.Storage;
 using UiPath.Excel;
