@@ -8,6 +8,8 @@ using System.Linq;
 using System.Reflection;
 using UiPath.CodedWorkflows;
 using UiPath.CodedWorkflows.Interfaces;
+using UiPath.Core.Activities.API;
+using UiPath.UIAutomationNext.API.Contracts;
 
 namespace UiPath.Robot
 {
@@ -45,6 +47,18 @@ namespace UiPath.Robot
 			Container = container;
 		}
 
+		// The stand-in services, with the one credential asset that the robot was given.
+		public static RobotServices WithCredential(string name, string username, string password)
+		{
+			var credentials = new SystemService();
+			credentials.Add(name, username, password);
+			var container = new ServiceContainer();
+			container.Register<ISystemService>(credentials);
+			container.Register<IUiAutomationAppService>(new UiAutomationAppService());
+			container.Register<ILibraryAssemblyProvider>(new LibraryAssemblyProvider());
+			return new RobotServices(container);
+		}
+
 		public IWorkflowInvocationService WorkflowInvocationService => this;
 
 		public ICodedWorkflowsServiceContainer Container { get; }
@@ -57,7 +71,7 @@ namespace UiPath.Robot
 			var activity = (Activity)map.GetMethod("MapFilePathToActivity").Invoke(null, new object[] { workflowFilePath });
 			if (activity == null)
 			{
-				throw new ArgumentException($"No workflow of {assemblyName} is at \"{workflowFilePath}\".", nameof(workflowFilePath));
+				throw new ArgumentException($"No workflow of {assemblyName} is at \"{workflowFilePath}\".");
 			}
 			var invoker = new WorkflowInvoker(activity);
 			invoker.Extensions.Add(this);

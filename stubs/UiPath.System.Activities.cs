@@ -24,7 +24,7 @@ namespace UiPath.Core.Activities.API
 		{
 			if (!_credentials.TryGetValue(name, out var credential))
 			{
-				throw new ArgumentException($"The credential asset \"{name}\" does not exist.", nameof(name));
+				throw new ArgumentException($"The credential asset \"{name}\" does not exist.");
 			}
 			var password = new SecureString();
 			foreach (var character in credential.Password)
